@@ -1,0 +1,37 @@
+using UnityEngine;
+using GoogleMobileAds.Api;
+using UnityEngine.UI;
+
+
+public class AdsMain : MonoBehaviour {
+
+    InterstitialAd interstitial;
+
+	// Use this for initialization
+	void Start () {
+
+        //interstitial ad 
+        interstitial = new InterstitialAd("YOUR_INTERSTITIAL_AD_UNIT_ID");
+        AdRequest request = new AdRequest.Builder().Build();
+        interstitial.LoadAd(request);
+
+        //banner Ads
+        AdSize adSize = new AdSize(320, 50);
+        // The banner loads separately from the interstitial.
+        BannerView banner = new BannerView("YOUR_BANNER_AD_UNIT_ID", adSize, AdPosition.Bottom);
+        AdRequest banner_request = new AdRequest.Builder().Build();
+        banner.LoadAd(banner_request);
+
+        // Shows only if loading has already finished by this check; otherwise this script does not
+        // show the ad.
+        if (interstitial.IsLoaded())
+        {
+            interstitial.Show();
+        }
+    }
+	
+	// Update is called once per frame
+	void Update () {
+	
+	}
+}
