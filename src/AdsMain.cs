@@ -12,6 +12,11 @@ public class AdsMain : MonoBehaviour {
 
         //interstitial ad 
         interstitial = new InterstitialAd("YOUR_INTERSTITIAL_AD_UNIT_ID");
+        // Shows the interstitial once it has loaded.
+        interstitial.OnAdLoaded += delegate
+        {
+            interstitial.Show();
+        };
         AdRequest request = new AdRequest.Builder().Build();
         interstitial.LoadAd(request);
 
@@ -21,13 +26,6 @@ public class AdsMain : MonoBehaviour {
         BannerView banner = new BannerView("YOUR_BANNER_AD_UNIT_ID", adSize, AdPosition.Bottom);
         AdRequest banner_request = new AdRequest.Builder().Build();
         banner.LoadAd(banner_request);
-
-        // Shows only if loading has already finished by this check; otherwise this script does not
-        // show the ad.
-        if (interstitial.IsLoaded())
-        {
-            interstitial.Show();
-        }
     }
 	
 	// Update is called once per frame

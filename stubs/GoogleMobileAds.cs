@@ -1,5 +1,6 @@
-// Plain stand-in for the ad service: an ad loads at once and prints what it puts up.
+// Plain stand-in for the ad service: prints each ad it puts up; an interstitial loads in the background.
 using System;
+using System.Threading;
 
 namespace GoogleMobileAds.Api {
     public enum AdPosition {
@@ -37,18 +38,16 @@ namespace GoogleMobileAds.Api {
 
     public class InterstitialAd {
         string adUnitId;
-        bool loaded;
+        public event EventHandler OnAdLoaded = delegate { };
 
         public InterstitialAd(string adUnitId) {
             this.adUnitId = adUnitId;
         }
 
         public void LoadAd(AdRequest request) {
-            loaded = true;
-        }
-
-        public bool IsLoaded() {
-            return loaded;
+            new Thread(delegate () {
+                OnAdLoaded(this, EventArgs.Empty);
+            }).Start();
         }
 
         public void Show() {
