@@ -1,4 +1,4 @@
-// Does Unity's part: creates each script named, in order, and calls its Start.
+// Does Unity's part: starts each script named, in order.
 using System;
 using System.Reflection;
 

@@ -12,7 +12,6 @@ public class AdsMain : MonoBehaviour {
 
         //interstitial ad 
         interstitial = new InterstitialAd("YOUR_INTERSTITIAL_AD_UNIT_ID");
-        // Shows the interstitial once it has loaded.
         interstitial.OnAdLoaded += delegate
         {
             interstitial.Show();

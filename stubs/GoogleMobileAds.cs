@@ -1,4 +1,4 @@
-// Plain stand-in for the ad service: prints each ad it puts up; an interstitial loads in the background.
+// Plain stand-in for the ad service: prints each ad; an interstitial loads in the background.
 using System;
 using System.Threading;
 
