@@ -8,11 +8,14 @@ using UnityEngine.UI;
 /// </summary>
 public class AdsBanner : MonoBehaviour {
 
+    BannerView banner;
+
 	// Use this for initialization
 	void Start () {
     
         //banner Ads
         BannerView banner = new BannerView("YOUR_BANNER_AD_UNIT_ID", AdSize.Banner, AdPosition.Bottom);
+        this.banner = banner;
         AdRequest request = new AdRequest.Builder().Build();
         banner.LoadAd(request);
 
@@ -22,4 +25,8 @@ public class AdsBanner : MonoBehaviour {
 	void Update () {
 	
 	}
+
+    void OnDestroy () {
+        banner.Destroy();
+    }
 }

@@ -6,6 +6,7 @@ using UnityEngine.UI;
 public class AdsMain : MonoBehaviour {
 
     InterstitialAd interstitial;
+    BannerView banner;
 
 	// Use this for initialization
 	void Start () {
@@ -22,7 +23,7 @@ public class AdsMain : MonoBehaviour {
         //banner Ads
         AdSize adSize = new AdSize(320, 50);
         // The banner loads separately from the interstitial.
-        BannerView banner = new BannerView("YOUR_BANNER_AD_UNIT_ID", adSize, AdPosition.Bottom);
+        banner = new BannerView("YOUR_BANNER_AD_UNIT_ID", adSize, AdPosition.Bottom);
         AdRequest banner_request = new AdRequest.Builder().Build();
         banner.LoadAd(banner_request);
     }
@@ -31,4 +32,9 @@ public class AdsMain : MonoBehaviour {
 	void Update () {
 	
 	}
+
+    void OnDestroy () {
+        interstitial.Destroy();
+        banner.Destroy();
+    }
 }

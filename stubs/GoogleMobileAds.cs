@@ -34,6 +34,8 @@ namespace GoogleMobileAds.Api {
         public void LoadAd(AdRequest request) {
             Console.WriteLine(line);
         }
+
+        public void Destroy() { }
     }
 
     public class InterstitialAd {
@@ -53,5 +55,7 @@ namespace GoogleMobileAds.Api {
         public void Show() {
             Console.WriteLine("Interstitial " + adUnitId + " shown");
         }
+
+        public void Destroy() { }
     }
 }
